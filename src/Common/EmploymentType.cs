@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -30,7 +29,7 @@ namespace Data.CategoryManagement.Common
         /// does. Nothing in this class keeps the two in step, so setting one leaves the other as it
         /// was.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The EmploymentType's Location Id.
@@ -42,7 +41,7 @@ namespace Data.CategoryManagement.Common
         /// This class never fills Location from LocationId or the reverse; both stay null until
         /// something outside sets them.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The EmploymentType's Seq No.
@@ -61,7 +60,7 @@ namespace Data.CategoryManagement.Common
         /// This is the unlabelled counterpart of LingoNameId. A null id with a non-null object, or
         /// the reverse, is not rejected here.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The EmploymentType's Name Detail.

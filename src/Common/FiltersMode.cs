@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -27,7 +26,7 @@ namespace Data.CategoryManagement.Common
         /// This navigation object has no attributes, unlike SubCategoryId. The two are never
         /// synchronised inside this class.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The FiltersMode's Location Id.
@@ -38,7 +37,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// The unlabelled partner of LocationId. Both start null.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The FiltersMode's Seq No.
@@ -57,7 +56,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with LingoNameId. This class does not check whether they refer to the
         /// same record.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The FiltersMode's Name Detail.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -68,7 +67,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId; both are nullable and set independently.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The GeoLocal's Name Detail.

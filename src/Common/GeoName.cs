@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -56,7 +55,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId and is not kept in step with it.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The GeoName's Name Detail.

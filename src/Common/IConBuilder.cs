@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -35,7 +34,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with LingoNameId. This class has no IConBuilder link of its own,
         /// although most other classes point to it through IConBuilderId.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The IConBuilder's Name Detail.

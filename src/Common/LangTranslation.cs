@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -28,7 +27,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with LocationId and has no attributes. This class has no LingoName
         /// link, unlike the other records.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The LangTranslation's Seq No.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -27,7 +26,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with SubCategoryId and is not synchronised with it.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The LanguageCode's Location Id.
@@ -38,7 +37,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LocationId; both default to null.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The LanguageCode's Seq No.
@@ -56,7 +55,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId and has no attributes.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The LanguageCode's Name Detail.

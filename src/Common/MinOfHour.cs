@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -33,7 +32,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId; the two are set independently.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The MinOfHour's Name Detail.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -26,7 +25,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with SubCategoryId and is not synchronised with it.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The Role's Location Id.
@@ -37,7 +36,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LocationId; both are nullable.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The Role's Role Record No.
@@ -70,7 +69,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with LingoNameId, which is declared above NameDetail. Declaration
         /// order does not link them, so they stay independent.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The Role's Extended Data Record.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -40,7 +39,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId; the two are set independently.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The RoleType's Name Detail.

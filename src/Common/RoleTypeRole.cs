@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -26,7 +25,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with SubCategoryId; both are nullable.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The RoleType Role's Seq No.

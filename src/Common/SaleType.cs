@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -26,7 +25,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with SubCategoryId and is not kept in step with it.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The SaleType's Location Id.
@@ -37,7 +36,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LocationId; both start null.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The SaleType's Seq No.
@@ -55,7 +54,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LingoNameId and has no attributes.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The SaleType's Name Detail.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -28,7 +27,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with SubCategoryId. This class does not prevent duplicate sub-category
         /// and icon pairs.
         /// </summary>
-        public Data.CategoryManagement.Common.SubCategory SubCategory { get; set; }
+        public Data.CategoryManagement.SubCategory SubCategory { get; set; }
 
         ///<summary>
         ///The SubCategoriesIConBuilder's Location Id.
@@ -39,7 +38,7 @@ namespace Data.CategoryManagement.Common
         /// <summary>
         /// This object pairs with LocationId; both are nullable.
         /// </summary>
-        public Data.CategoryManagement.Common.Location Location { get; set; }
+        public Data.CategoryManagement.Location Location { get; set; }
 
         ///<summary>
         ///The SubCategoriesIConBuilder's Seq No.

@@ -1,4 +1,3 @@
-using Entity;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -53,7 +52,7 @@ namespace Data.CategoryManagement.Common
         /// This object pairs with LingoNameId, which is declared above NameDetail. The two are
         /// independent and set separately.
         /// </summary>
-        public Data.CategoryManagement.Common.LingoName LingoName { get; set; }
+        public Data.CategoryManagement.LingoName LingoName { get; set; }
 
         ///<summary>
         ///The SubDivision's Parent Sub Division Id.
