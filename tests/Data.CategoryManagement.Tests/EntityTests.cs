@@ -48,7 +48,7 @@ namespace Data.CategoryManagement.Tests
             var list = new ListModel<Category> { List = new[] { parent, child } };
 
             Assert.Same(parent, link.Category.Parent);
-            Assert.Equal(link.Category.ParentId, parent.Id);
+            Assert.Equal(parent.Id, link.Category.ParentId);
             Assert.Same(subCategory, link.Category.SubCategory);
             Assert.Equal(accessGroup.Id, link.AccessGroupId);
             Assert.Equal(new[] { parent.Id, child.Id }, list.List.Select(c => ((IEntity)c).Id));
