@@ -1,7 +1,5 @@
 using System;
 using Data.CategoryManagement.Common;
-using Data.CategoryManagement;
-using Data.CategoryManagement;
 
 namespace Data.CategoryManagement
 {
